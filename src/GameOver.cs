@@ -14,10 +14,11 @@ namespace ClickMe
             Program.F1.timer2.Stop();
             Program.F1.label2.Text = String_Handler_Sprache.Null_Sekunden;
             MessageBox.Show(String_Handler_Sprache.MessageBoxPart1 + Globale_Variablen.Zaehler + String_Handler_Sprache.MessageBoxPart2 + "\n" + Globale_Variablen.Punkte + String_Handler_Sprache.MessageBoxPart3);
-            // ShowDialog blocks until the name window closes, so the counter resets only after the
-            // score is entered.
+            // ShowDialog blocks until the name window closes, so clicks and points reset only after
+            // the score is entered, and the next game starts from zero.
             Program.F2.ShowDialog();
             Globale_Variablen.Zaehler = 0;
+            Globale_Variablen.Punkte = 0;
             Program.F1.button_ClickMe.Visible = true;
             Program.F1.button_ClickMe.Enabled = true;
         }
