@@ -38,8 +38,7 @@ namespace ClickMe
             String_Handler_Sprache.MenuStrip_Schwer = "Schwer";
             String_Handler_Sprache.Form2Label_Name = "Bitte gib deinen Namen ein!";
             String_Handler_Sprache.Form2Button_Einreichen = "Highscore einreichen";
-            // Form2MessageBox_NamenEingeben is not set here, so it keeps whatever language was
-            // last written to it.
+            String_Handler_Sprache.Form2MessageBox_NamenEingeben = "Bitte gib einen Namen ein!";
             String_Handler_Sprache.Form1Label_Punkte = "Punkte: ";
             String_Handler_Sprache.MessageBoxPart3 = " Punkte geschafft!";
             String_Handler_Sprache.Form1InfoAusgabe = "Dieses Programm wurde von Max Beispiel und Erika Muster erstellt und entwickelt.\nDie aktuelle Version ist: 1.0\nBitte melden Sie alle Bugs an bugs[at]mail.example";

@@ -35,6 +35,7 @@ namespace ClickMe
 
             String_Handler_Sprache.Form2Label_Name = "Please put in your name!";
             String_Handler_Sprache.Form2Button_Einreichen = "Submit your score";
+            String_Handler_Sprache.Form2MessageBox_NamenEingeben = "Please put in a name!";
 
             String_Handler_Sprache.Form1Label_Punkte = "Points: ";
 

@@ -11,59 +11,61 @@ namespace ClickMe
             // The message box and Form2 texts are only stored here and take effect when they are
             // next read.
             String_Handler_Sprache.MessageBoxPart1 = "Game Over! \n" +
-                "Du hast ";
+                "Tu as fait ";
 
-            String_Handler_Sprache.MessageBoxPart2 = " Klicks " +
-                "geschafft!";
+            String_Handler_Sprache.MessageBoxPart2 = " clics " +
+                "et ";
 
-            // The count label is built as Part1 + Zaehler + Part2, e.g. "Anzahl: 7 Clicks".
-            String_Handler_Sprache.Label_Anzahl_Part1 = "Anzahl: ";
+            // The count label is built as Part1 + Zaehler + Part2, e.g. "Nombre : 7 clics".
+            String_Handler_Sprache.Label_Anzahl_Part1 = "Nombre : ";
 
-            String_Handler_Sprache.Label_Anzahl_Part2 = " Clicks";
+            String_Handler_Sprache.Label_Anzahl_Part2 = " clics";
 
-            String_Handler_Sprache.Fuenf_Sekunden = "5 Sekunden";
+            String_Handler_Sprache.Fuenf_Sekunden = "5 secondes";
 
-            String_Handler_Sprache.Vier_Sekunden = "4 Sekunden";
+            String_Handler_Sprache.Vier_Sekunden = "4 secondes";
 
-            String_Handler_Sprache.Drei_Sekunden = "3 Sekunden";
+            String_Handler_Sprache.Drei_Sekunden = "3 secondes";
 
-            String_Handler_Sprache.Zwei_Sekunden = "2 Sekunden";
+            String_Handler_Sprache.Zwei_Sekunden = "2 secondes";
 
-            String_Handler_Sprache.Eine_Sekunde = "1 Sekunde";
+            String_Handler_Sprache.Eine_Sekunde = "1 seconde";
 
-            String_Handler_Sprache.Null_Sekunden = "0 Sekunden";
+            String_Handler_Sprache.Null_Sekunden = "0 seconde";
 
-            String_Handler_Sprache.MenuStrip_Sprache = "Sprache";
+            String_Handler_Sprache.MenuStrip_Sprache = "Langue";
 
-            String_Handler_Sprache.MenuStrip_Deutsch = "Deutsch";
+            String_Handler_Sprache.MenuStrip_Deutsch = "Allemand";
 
-            String_Handler_Sprache.MenuStrip_Englisch = "Englisch";
+            String_Handler_Sprache.MenuStrip_Englisch = "Anglais";
 
-            String_Handler_Sprache.MenuStrip_Niederlaendisch = "Niederländisch";
+            String_Handler_Sprache.MenuStrip_Niederlaendisch = "Néerlandais";
 
-            String_Handler_Sprache.MenuStrip_Franzoesisch = "Fransaise";
+            String_Handler_Sprache.MenuStrip_Franzoesisch = "Français";
 
             String_Handler_Sprache.MenuStrip_Information = "Information";
 
-            String_Handler_Sprache.MenuStrip_Schwierigkeitsgrad = "Schwierigkeitsgrad";
+            String_Handler_Sprache.MenuStrip_Schwierigkeitsgrad = "Niveau";
 
-            String_Handler_Sprache.MenuStrip_Leicht = "Leicht";
+            String_Handler_Sprache.MenuStrip_Leicht = "Facile";
 
-            String_Handler_Sprache.MenuStrip_Mittel = "Mittel";
+            String_Handler_Sprache.MenuStrip_Mittel = "Normal";
 
-            String_Handler_Sprache.MenuStrip_Schwer = "Schwer";
+            String_Handler_Sprache.MenuStrip_Schwer = "Difficile";
 
-            String_Handler_Sprache.Form2Label_Name = "Bitte gib deinen Namen ein!";
+            String_Handler_Sprache.Form2Label_Name = "Entre ton nom, s'il te plaît !";
 
-            String_Handler_Sprache.Form2Button_Einreichen = "Highscore einreichen";
+            String_Handler_Sprache.Form2Button_Einreichen = "Envoyer le score";
 
-            // Combined with Punkte, e.g. "Point: 7".
-            String_Handler_Sprache.Form1Label_Punkte = "Point: ";
+            String_Handler_Sprache.Form2MessageBox_NamenEingeben = "Entre un nom, s'il te plaît !";
 
-            String_Handler_Sprache.MessageBoxPart3 = " Punkte geschafft!";
+            // Combined with Punkte, e.g. "Points : 7".
+            String_Handler_Sprache.Form1Label_Punkte = "Points : ";
 
-            String_Handler_Sprache.Form1InfoAusgabe = "This program was released by Alex Sample and Robin Example.\n" +
-                "This is version 1.0\nPlease report any bugs to bugs[at]mail.example";
+            String_Handler_Sprache.MessageBoxPart3 = " points !";
+
+            String_Handler_Sprache.Form1InfoAusgabe = "Ce programme a été publié par Alex Sample et Robin Example.\n" +
+                "Ceci est la version 1.0\nMerci de signaler les bugs à bugs[at]mail.example";
 
             // Only these menu items are relabelled here. label1 to label3 show the new texts only
             // when they are next updated, and the other menu entries keep their designer text.

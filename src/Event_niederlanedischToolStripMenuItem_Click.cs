@@ -38,7 +38,7 @@ namespace ClickMe
             String_Handler_Sprache.Form2Button_Einreichen = "Highscore inleveren";
             String_Handler_Sprache.Form1Label_Punkte = "Punten: ";
             String_Handler_Sprache.MessageBoxPart3 = " Punten gered!";
-            // Form2MessageBox_NamenEingeben is not assigned here and keeps its previous value.
+            String_Handler_Sprache.Form2MessageBox_NamenEingeben = "Vul een naam in!";
             String_Handler_Sprache.Form1InfoAusgabe = "This program was released by Max Beispiel and Erika Muster.\nThis is version 1.0\nPlease report any bugs to bugs[at]mail.example";
 
             // Needs Program.F1 to already be created; otherwise these lines throw.

@@ -108,9 +108,15 @@ namespace ClickMe.Tests
             Starten();
             Assert.Equal("Taal", Program.F1.einstellungenToolStripMenuItem.Text);
 
+            Program.F1.französischToolStripMenuItem.PerformClick();
+            Assert.Equal("Langue", Program.F1.einstellungenToolStripMenuItem.Text);
+            Assert.Equal("5 secondes", String_Handler_Sprache.Fuenf_Sekunden);
+            Assert.Equal("french", ErsteZeile("Sprache.ini"));
+
             File.WriteAllText("Sprache.ini", "klingon\n");
             Starten();
             Assert.Equal("Sprache", Program.F1.einstellungenToolStripMenuItem.Text);
+            Assert.Equal("Bitte gib einen Namen ein!", String_Handler_Sprache.Form2MessageBox_NamenEingeben);
         }
 
         [Fact]
