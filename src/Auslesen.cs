@@ -33,12 +33,12 @@ namespace ClickMe
 
             else if (zeile == "dutch")
             {
-                Event_niederlanedischToolStripMenuItem_Click.Event();
+                Event_niederlaendischToolStripMenuItem_Click.Event();
             }
 
             else if (zeile == "french")
             {
-                Event_franzoesichToolStripMenuItem_Click.Event();
+                Event_franzoesischToolStripMenuItem_Click.Event();
             }
             else
             {

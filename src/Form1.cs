@@ -58,13 +58,13 @@ namespace ClickMe
         private void niederländischToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SpracheSpeichern.niederländischSpeichern();
-            Event_niederlanedischToolStripMenuItem_Click.Event();
+            Event_niederlaendischToolStripMenuItem_Click.Event();
         }
 
         private void französischToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SpracheSpeichern.französischSpeichern();
-            Event_franzoesichToolStripMenuItem_Click.Event();
+            Event_franzoesischToolStripMenuItem_Click.Event();
         }
 
         private void leichtToolStripMenuItem_Click(object sender, EventArgs e)

@@ -35,14 +35,14 @@ namespace ClickMe
 
         private void b_niederländisch_Click(object sender, EventArgs e)
         {
-            Event_niederlanedischToolStripMenuItem_Click.Event();
+            Event_niederlaendischToolStripMenuItem_Click.Event();
             SpracheSpeichern.niederländischSpeichern();
             this.Close();
         }
 
         private void b_französisch_Click(object sender, EventArgs e)
         {
-            Event_franzoesichToolStripMenuItem_Click.Event();
+            Event_franzoesischToolStripMenuItem_Click.Event();
             SpracheSpeichern.französischSpeichern();
             this.Close();
         }

@@ -1,6 +1,6 @@
 namespace ClickMe
 {
-    class Event_franzoesichToolStripMenuItem_Click
+    class Event_franzoesischToolStripMenuItem_Click
     {
         /// <summary>
         /// Every text read elsewhere has to be assigned here; a string left out keeps the value of

@@ -4,7 +4,7 @@ namespace ClickMe
     /// Switches the interface to Dutch: overwrites the shared text fields, then relabels the menu
     /// items on the main form.
     /// </summary>
-    class Event_niederlanedischToolStripMenuItem_Click
+    class Event_niederlaendischToolStripMenuItem_Click
     {
         /// <summary>
         /// Changes take effect at once only for the menu items set below; every other text is read
