@@ -13,17 +13,17 @@ namespace ClickMe
             if (Globale_Variablen.Stufe == 1)
             {
                 Program.F1.button_ClickMe.Size = new Size(100, 50);
-                Program.F1.button_DontToch.Size = new Size(100, 50);
+                Program.F1.button_DontTouch.Size = new Size(100, 50);
             }
             if (Globale_Variablen.Stufe == 2)
             {
                 Program.F1.button_ClickMe.Size = new Size(70, 30);
-                Program.F1.button_DontToch.Size = new Size(70, 30);
+                Program.F1.button_DontTouch.Size = new Size(70, 30);
             }
             if (Globale_Variablen.Stufe == 3)
             {
                 Program.F1.button_ClickMe.Size = new Size(40, 20);
-                Program.F1.button_DontToch.Size = new Size(40, 20);
+                Program.F1.button_DontTouch.Size = new Size(40, 20);
             }
             
         }

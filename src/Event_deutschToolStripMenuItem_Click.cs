@@ -45,7 +45,7 @@ namespace ClickMe
 
             // Program.F1 must already exist; calling this before the main form is created would
             // throw.
-            Program.F1.einstellungenToolStripMenuItem.Text = String_Handler_Sprache.MenuStrip_Sprache;
+            Program.F1.spracheToolStripMenuItem.Text = String_Handler_Sprache.MenuStrip_Sprache;
             Program.F1.deutschToolStripMenuItem.Text = String_Handler_Sprache.MenuStrip_Deutsch;
             Program.F1.englischToolStripMenuItem.Text = String_Handler_Sprache.MenuStrip_Englisch;
             Program.F1.niederländischToolStripMenuItem.Text = String_Handler_Sprache.MenuStrip_Niederlaendisch;

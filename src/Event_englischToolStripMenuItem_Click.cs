@@ -45,7 +45,7 @@ namespace ClickMe
             String_Handler_Sprache.Form1InfoAusgabe = "This program was released by Alex Example and Sam Sample.\nThis is version 1.0\nPlease report any bugs to bugs[at]mail.example";
 
             //setzt die neue Sprache für die Menüstrip
-            Program.F1.einstellungenToolStripMenuItem.Text = String_Handler_Sprache.MenuStrip_Sprache;
+            Program.F1.spracheToolStripMenuItem.Text = String_Handler_Sprache.MenuStrip_Sprache;
             Program.F1.deutschToolStripMenuItem.Text = String_Handler_Sprache.MenuStrip_Deutsch;
             Program.F1.englischToolStripMenuItem.Text = String_Handler_Sprache.MenuStrip_Englisch;
             Program.F1.niederländischToolStripMenuItem.Text = String_Handler_Sprache.MenuStrip_Niederlaendisch;

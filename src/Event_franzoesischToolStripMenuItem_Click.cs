@@ -69,7 +69,7 @@ namespace ClickMe
 
             // Only these menu items are relabelled here. label1 to label3 show the new texts only
             // when they are next updated, and the other menu entries keep their designer text.
-            Program.F1.einstellungenToolStripMenuItem.Text = String_Handler_Sprache.MenuStrip_Sprache;
+            Program.F1.spracheToolStripMenuItem.Text = String_Handler_Sprache.MenuStrip_Sprache;
 
             Program.F1.deutschToolStripMenuItem.Text = String_Handler_Sprache.MenuStrip_Deutsch;
 

@@ -42,7 +42,7 @@ namespace ClickMe
             String_Handler_Sprache.Form1InfoAusgabe = "This program was released by Max Beispiel and Erika Muster.\nThis is version 1.0\nPlease report any bugs to bugs[at]mail.example";
 
             // Needs Program.F1 to already be created; otherwise these lines throw.
-            Program.F1.einstellungenToolStripMenuItem.Text = String_Handler_Sprache.MenuStrip_Sprache;
+            Program.F1.spracheToolStripMenuItem.Text = String_Handler_Sprache.MenuStrip_Sprache;
             Program.F1.deutschToolStripMenuItem.Text = String_Handler_Sprache.MenuStrip_Deutsch;
             Program.F1.englischToolStripMenuItem.Text = String_Handler_Sprache.MenuStrip_Englisch;
             Program.F1.niederländischToolStripMenuItem.Text = String_Handler_Sprache.MenuStrip_Niederlaendisch;

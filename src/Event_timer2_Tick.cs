@@ -55,7 +55,7 @@ namespace ClickMe
             Globale_Variablen.Punkte = Globale_Variablen.Faktor * Globale_Variablen.Zaehler;
             Program.F1.label3.Text = String_Handler_Sprache.Form1Label_Punkte + Globale_Variablen.Punkte;
             Program.F1.label1.Text = String_Handler_Sprache.Label_Anzahl_Part1 + Globale_Variablen.Zaehler + String_Handler_Sprache.Label_Anzahl_Part2;
-            Program.F1.button_DontToch.Visible = false;
+            Program.F1.button_DontTouch.Visible = false;
             Program.F1.timer1.Start();
             Program.F1.button_ClickMe.Visible = true;
         }

@@ -22,7 +22,7 @@ namespace ClickMe
             this.label2 = new System.Windows.Forms.Label();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.dateiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.einstellungenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.spracheToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.deutschToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.englischToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.niederländischToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -34,7 +34,7 @@ namespace ClickMe
             this.highscoreToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.infoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.closeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.button_DontToch = new System.Windows.Forms.Button();
+            this.button_DontTouch = new System.Windows.Forms.Button();
             this.timer2 = new System.Windows.Forms.Timer(this.components);
             this.label3 = new System.Windows.Forms.Label();
             this.menuStrip1.SuspendLayout();
@@ -49,8 +49,8 @@ namespace ClickMe
             this.button_ClickMe.Text = "Click me!";
             this.button_ClickMe.UseVisualStyleBackColor = true;
             this.button_ClickMe.Visible = false;
-            this.button_ClickMe.Click += new System.EventHandler(this.button1_Click);
-            this.button_ClickMe.KeyDown += new System.Windows.Forms.KeyEventHandler(this.button1_KeyDown);
+            this.button_ClickMe.Click += new System.EventHandler(this.button_ClickMe_Click);
+            this.button_ClickMe.KeyDown += new System.Windows.Forms.KeyEventHandler(this.button_ClickMe_KeyDown);
             // 
             // label1
             // 
@@ -91,22 +91,22 @@ namespace ClickMe
             // dateiToolStripMenuItem
             // 
             this.dateiToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.einstellungenToolStripMenuItem,
+            this.spracheToolStripMenuItem,
             this.schwierigkeitsgradToolStripMenuItem});
             this.dateiToolStripMenuItem.Name = "dateiToolStripMenuItem";
             this.dateiToolStripMenuItem.Size = new System.Drawing.Size(46, 20);
             this.dateiToolStripMenuItem.Text = "Datei";
             // 
-            // einstellungenToolStripMenuItem
+            // spracheToolStripMenuItem
             // 
-            this.einstellungenToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.spracheToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.deutschToolStripMenuItem,
             this.englischToolStripMenuItem,
             this.niederländischToolStripMenuItem,
             this.französischToolStripMenuItem});
-            this.einstellungenToolStripMenuItem.Name = "einstellungenToolStripMenuItem";
-            this.einstellungenToolStripMenuItem.Size = new System.Drawing.Size(173, 22);
-            this.einstellungenToolStripMenuItem.Text = "Sprache";
+            this.spracheToolStripMenuItem.Name = "spracheToolStripMenuItem";
+            this.spracheToolStripMenuItem.Size = new System.Drawing.Size(173, 22);
+            this.spracheToolStripMenuItem.Text = "Sprache";
             // 
             // deutschToolStripMenuItem
             // 
@@ -188,16 +188,16 @@ namespace ClickMe
             this.closeToolStripMenuItem.Text = "Close";
             this.closeToolStripMenuItem.Click += new System.EventHandler(this.closeToolStripMenuItem_Click);
             // 
-            // button_DontToch
+            // button_DontTouch
             // 
-            this.button_DontToch.Location = new System.Drawing.Point(109, 98);
-            this.button_DontToch.Name = "button_DontToch";
-            this.button_DontToch.Size = new System.Drawing.Size(76, 21);
-            this.button_DontToch.TabIndex = 4;
-            this.button_DontToch.Text = "Don't Touch";
-            this.button_DontToch.UseVisualStyleBackColor = true;
-            this.button_DontToch.Visible = false;
-            this.button_DontToch.Click += new System.EventHandler(this.button2_Click);
+            this.button_DontTouch.Location = new System.Drawing.Point(109, 98);
+            this.button_DontTouch.Name = "button_DontTouch";
+            this.button_DontTouch.Size = new System.Drawing.Size(76, 21);
+            this.button_DontTouch.TabIndex = 4;
+            this.button_DontTouch.Text = "Don't Touch";
+            this.button_DontTouch.UseVisualStyleBackColor = true;
+            this.button_DontTouch.Visible = false;
+            this.button_DontTouch.Click += new System.EventHandler(this.button_DontTouch_Click);
             // 
             // timer2
             // 
@@ -220,7 +220,7 @@ namespace ClickMe
             this.ClientSize = new System.Drawing.Size(617, 501);
             this.ControlBox = false;
             this.Controls.Add(this.label3);
-            this.Controls.Add(this.button_DontToch);
+            this.Controls.Add(this.button_DontTouch);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.button_ClickMe);
@@ -245,7 +245,7 @@ namespace ClickMe
         public System.Windows.Forms.Button button_ClickMe;
         private System.Windows.Forms.MenuStrip menuStrip1;
         public System.Windows.Forms.ToolStripMenuItem dateiToolStripMenuItem;
-        public System.Windows.Forms.ToolStripMenuItem einstellungenToolStripMenuItem;
+        public System.Windows.Forms.ToolStripMenuItem spracheToolStripMenuItem;
         public System.Windows.Forms.ToolStripMenuItem deutschToolStripMenuItem;
         public System.Windows.Forms.ToolStripMenuItem englischToolStripMenuItem;
         public System.Windows.Forms.ToolStripMenuItem niederländischToolStripMenuItem;
@@ -254,7 +254,7 @@ namespace ClickMe
         public System.Windows.Forms.ToolStripMenuItem leichtToolStripMenuItem;
         public System.Windows.Forms.ToolStripMenuItem mittelToolStripMenuItem;
         public System.Windows.Forms.ToolStripMenuItem schwerToolStripMenuItem;
-        public System.Windows.Forms.Button button_DontToch;
+        public System.Windows.Forms.Button button_DontTouch;
         public System.Windows.Forms.Timer timer2;
         private System.Windows.Forms.ToolStripMenuItem infoToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem closeToolStripMenuItem;

@@ -10,7 +10,7 @@ namespace ClickMe
             InitializeComponent();
         }
 
-        private void button1_Click(object sender, EventArgs e)                      //---------------------EVENT SURFACE-------------------------------
+        private void button_ClickMe_Click(object sender, EventArgs e)                      //---------------------EVENT SURFACE-------------------------------
         {
             Event_button_ClickMe_Click.Event();
         }
@@ -85,7 +85,7 @@ namespace ClickMe
             Event_schwerToolStripMenuItem_Click.Event();
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void button_DontTouch_Click(object sender, EventArgs e)
         {
             // Stop the decoy countdown first, or its later ticks could still treat the decoy as
             // survived and add a point.
@@ -113,7 +113,7 @@ namespace ClickMe
             Program.F4.ShowDialog();
         }
 
-        private void button1_KeyDown(object sender, KeyEventArgs e)
+        private void button_ClickMe_KeyDown(object sender, KeyEventArgs e)
         {
             // Space presses a focused Button, so a keyboard press ends the game instead of
             // scoring.

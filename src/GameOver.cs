@@ -7,7 +7,7 @@ namespace ClickMe
         public static void GameOver_Event()
         {   // ausgabe wenn der button nicht getroffen wird
             Program.F1.button_ClickMe.Visible = false;
-            Program.F1.button_DontToch.Visible = false;
+            Program.F1.button_DontTouch.Visible = false;
             // Both timers stop before the modal message, so no tick can end the round a second
             // time while it is open.
             Program.F1.timer1.Stop();

@@ -15,7 +15,7 @@ namespace ClickMe.Tests
 
             Assert.True(File.Exists("Highscore.ini"));
             Assert.Equal("easy", ErsteZeile("Stufe.ini"));
-            Assert.Equal("Language", Program.F1.einstellungenToolStripMenuItem.Text);
+            Assert.Equal("Language", Program.F1.spracheToolStripMenuItem.Text);
             Assert.Equal(5, Globale_Variablen.MaxTime);
             Assert.Equal(new Size(100, 50), Program.F1.button_ClickMe.Size);
             Assert.True(Program.F1.button_ClickMe.Visible);
@@ -34,7 +34,7 @@ namespace ClickMe.Tests
             Assert.Equal("Counter: 1 Clicks", Program.F1.label1.Text);
             Assert.Equal("Points: 2", Program.F1.label3.Text);
             bool klickMich = Program.F1.button_ClickMe.Visible;
-            Assert.NotEqual(klickMich, Program.F1.button_DontToch.Visible);
+            Assert.NotEqual(klickMich, Program.F1.button_DontTouch.Visible);
             Assert.Equal(klickMich, Program.F1.timer1.Enabled);
             Assert.Equal(!klickMich, Program.F1.timer2.Enabled);
         }
@@ -46,14 +46,14 @@ namespace ClickMe.Tests
             // The state Auswahl leaves when it shows the decoy.
             Globale_Variablen.Zaehler = 3;
             Program.F1.button_ClickMe.Visible = false;
-            Program.F1.button_DontToch.Visible = true;
+            Program.F1.button_DontTouch.Visible = true;
             Program.F1.timer2.Start();
 
             for (int i = 0; i < 41; i++) Event_timer2_Tick.Event();
 
             Assert.Equal(4, Globale_Variablen.Zaehler);
             Assert.Equal("Counter: 4 Clicks", Program.F1.label1.Text);
-            Assert.False(Program.F1.button_DontToch.Visible);
+            Assert.False(Program.F1.button_DontTouch.Visible);
             Assert.True(Program.F1.button_ClickMe.Visible);
             Assert.False(Program.F1.timer2.Enabled);
             Assert.True(Program.F1.timer1.Enabled);
@@ -69,7 +69,7 @@ namespace ClickMe.Tests
             Starten();
             ((ToolStripMenuItem)typeof(Form1).GetField(stufe + "ToolStripMenuItem").GetValue(Program.F1)).PerformClick();
             Assert.Equal(breite, Program.F1.button_ClickMe.Width);
-            Assert.Equal(breite, Program.F1.button_DontToch.Width);
+            Assert.Equal(breite, Program.F1.button_DontTouch.Width);
 
             Globale_Variablen.Time = 0;
             Assert.Equal(texte, Countdown(Event_timer2_Tick.Event, ende - 1));
@@ -100,22 +100,22 @@ namespace ClickMe.Tests
             Starten();
             Program.F1.niederländischToolStripMenuItem.PerformClick();
 
-            Assert.Equal("Taal", Program.F1.einstellungenToolStripMenuItem.Text);
+            Assert.Equal("Taal", Program.F1.spracheToolStripMenuItem.Text);
             Assert.Equal("Moeilijkheidsgrade", Program.F1.schwierigkeitsgradToolStripMenuItem.Text);
             // Written over "english", whose tail stays behind the first line.
             Assert.Equal("dutch", ErsteZeile("Sprache.ini"));
 
             Starten();
-            Assert.Equal("Taal", Program.F1.einstellungenToolStripMenuItem.Text);
+            Assert.Equal("Taal", Program.F1.spracheToolStripMenuItem.Text);
 
             Program.F1.französischToolStripMenuItem.PerformClick();
-            Assert.Equal("Langue", Program.F1.einstellungenToolStripMenuItem.Text);
+            Assert.Equal("Langue", Program.F1.spracheToolStripMenuItem.Text);
             Assert.Equal("5 secondes", String_Handler_Sprache.Fuenf_Sekunden);
             Assert.Equal("french", ErsteZeile("Sprache.ini"));
 
             File.WriteAllText("Sprache.ini", "klingon\n");
             Starten();
-            Assert.Equal("Sprache", Program.F1.einstellungenToolStripMenuItem.Text);
+            Assert.Equal("Sprache", Program.F1.spracheToolStripMenuItem.Text);
             Assert.Equal("Bitte gib einen Namen ein!", String_Handler_Sprache.Form2MessageBox_NamenEingeben);
         }
 
