@@ -7,7 +7,6 @@ namespace ClickMe
     {                                                                   //---------------EVENT "Button ClickMe"--------------------
         public static void Event()
         {
-            Random rand = new Random();
             if (Globale_Variablen.Start == 0) { Program.F1.timer1.Enabled = true; Globale_Variablen.Start = Globale_Variablen.Start + 1; }
             
             Program.F1.timer1.Stop();

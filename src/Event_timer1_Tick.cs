@@ -11,7 +11,6 @@ namespace ClickMe
             Program.F1.button_ClickMe.Enabled = true;
             // Counts from the reset done on the last click or decoy end.
             Globale_Variablen.Time = Globale_Variablen.Time + 1;
-            Random rand = new Random();
             // With the default Timer interval of 100 ms, ten ticks are about a second: MaxTime 5
             // ends the game at tick 41 (about 4.1 s), MaxTime 3 at tick 30 and MaxTime 1 at tick
             // 10.

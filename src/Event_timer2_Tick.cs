@@ -14,7 +14,6 @@ namespace ClickMe
             // Time is shared with timer1; the click handler and Hilfe_für_Timer2_Event reset it to
             // 0.
             Globale_Variablen.Time = Globale_Variablen.Time + 1;
-            Random rand = new Random();
             // Same schedule as timer1. With the default 100 ms interval, MaxTime 5 ends at tick 41
             // (about 4.1 s), MaxTime 3 at tick 30 and MaxTime 1 at tick 10.
             switch (Globale_Variablen.Time)

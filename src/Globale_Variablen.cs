@@ -17,7 +17,7 @@ namespace ClickMe
 
         /// <summary>
         /// Index 0 is the best entry; the three arrays are parallel and must keep exactly ten
-        /// entries, the count that HighscoreLesen reads.
+        /// entries, the count that Highscore.ini holds.
         /// </summary>
         public static string[] HighscoreName = new string[] {"Computer", "Computer", "Computer", "Computer" ,"Computer", "Computer", "Computer", "Computer", "Computer", "Computer"};
         public static int[] HighscoreClicks = new int[] {200, 175, 150, 125, 100, 75, 50, 25, 10, 0};

@@ -69,8 +69,8 @@ namespace ClickMe
 
             try
             {
-                // Exactly ten entries are read, matching the array sizes in Globale_Variablen.
-                for (int i = 0; i < 10; i++)
+                // As many entries are read as the lists in Globale_Variablen hold.
+                for (int i = 0; i < Globale_Variablen.HighscoreName.Length; i++)
                 {
                     Text = ReadDatei.ReadLine();
                     Globale_Variablen.HighscoreName[i] = Entschlüsseln(Text);
@@ -118,11 +118,9 @@ namespace ClickMe
         //Entschlüsselt einen Verschlüsselten String
         static string Entschlüsseln(string VerschlüsselterText)
         {
-            string VerschlüsselterText2;
-            VerschlüsselterText2 = VerschlüsselterText;
             // An empty line splits into one empty token, and Convert.ToInt32("") throws a
             // FormatException.
-            string[] Codierung = VerschlüsselterText2.Split(' ');
+            string[] Codierung = VerschlüsselterText.Split(' ');
             int[] ZahlenCodierung = new int[Codierung.Length];
             int[] ZahlenEntschlüsselt = new int[Codierung.Length];
             char[] Buffer = new char[Codierung.Length];
@@ -152,11 +150,10 @@ namespace ClickMe
         {
             // 8 * 6 = 48; 100 points become 4800. An int past about 44.7 million overflows,
             // unchecked, and will not read back the same.
-            int Zahl2 = Zahl;
-            Zahl2 = Zahl2 * 8;
-            Zahl2 = Zahl2 * 6;
+            Zahl = Zahl * 8;
+            Zahl = Zahl * 6;
 
-            return Zahl2;
+            return Zahl;
         }
 
         //Entschlüsselt eine int-Variable
@@ -166,7 +163,7 @@ namespace ClickMe
             // int overload wrote.
             Zahl = Zahl / 6;
             Zahl = Zahl / 8;
-            return Convert.ToInt32(Zahl);
+            return Zahl;
         }
     }
 }
