@@ -5,8 +5,8 @@ namespace ClickMe
 {
     class Auslesen
     {
-        static String zeile;
-        static String zeiler;
+        static String zeileSprache;
+        static String zeileStufe;
         public static void AuslesenSprache()
         {
            
@@ -15,28 +15,28 @@ namespace ClickMe
             FileStream f = new FileStream("Sprache.ini", FileMode.OpenOrCreate, FileAccess.Read);
             StreamReader r = new StreamReader(f);
 
-            zeile = r.ReadLine();
+            zeileSprache = r.ReadLine();
             r.Close();
 
             f.Close();
 
             // Only the first line counts, compared exactly and case-sensitively.
-            if (zeile == "german")
+            if (zeileSprache == "german")
             {
                 Event_deutschToolStripMenuItem_Click.Event();
             }
 
-            else if (zeile == "english")
+            else if (zeileSprache == "english")
             {
                 Event_englischToolStripMenuItem_Click.Event();
             }
 
-            else if (zeile == "dutch")
+            else if (zeileSprache == "dutch")
             {
                 Event_niederlaendischToolStripMenuItem_Click.Event();
             }
 
-            else if (zeile == "french")
+            else if (zeileSprache == "french")
             {
                 Event_franzoesischToolStripMenuItem_Click.Event();
             }
@@ -55,12 +55,12 @@ namespace ClickMe
             FileStream f = new FileStream("Stufe.ini", FileMode.OpenOrCreate, FileAccess.Read);
             StreamReader r = new StreamReader(f);
 
-            zeiler = r.ReadLine();
+            zeileStufe = r.ReadLine();
             r.Close();
 
             f.Close();
 
-            if (zeiler == "easy")
+            if (zeileStufe == "easy")
             {
                 Event_leichtToolStripMenuItem_Click.Event();
                 // Stufe is set after the handler, so the handler's Buttongröße call still uses the
@@ -68,12 +68,12 @@ namespace ClickMe
                 Globale_Variablen.Stufe = 1;
             }
 
-            else if (zeiler == "normal")
+            else if (zeileStufe == "normal")
             {
                 Event_mittelToolStripMenuItem_Click.Event();
                 Globale_Variablen.Stufe = 2;
             }
-            else if (zeiler == "hard")
+            else if (zeileStufe == "hard")
             {
                 Event_schwerToolStripMenuItem_Click.Event();
                 Globale_Variablen.Stufe = 3;
